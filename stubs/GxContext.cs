@@ -47,7 +47,7 @@ namespace GeneXus.Application
       // The URL, from the web application's root, at which a client fetches the file.
       public string convertURL( string path )
       {
-         return "/" + path.Replace('\\', '/').TrimStart('/');
+         return "/" + path;
       }
 
       // This panel opens no connection: it has no data store.
