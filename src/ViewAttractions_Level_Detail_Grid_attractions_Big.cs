@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 
       private void executePrivate( )
       {
-         Gxids = "gxid_" + StringUtil.Str( (decimal)(AV29gxid), 8, 0);
+         Gxids = "gxid_" + StringUtil.Str( AV29gxid, 8, 0);
          AV21ViewAttractions_Grid_attractions_Big_SDT.FromJSonString(Gxwebsession.Get(Gxids+"gxvar_Viewattractions_grid_attractions_big_sdt"), null);
          AV36GXV2SkipCount = (int)((-AV32start)+1);
          if ( AV36GXV2SkipCount > 0 )
@@ -88,7 +88,7 @@ namespace GeneXus.Programs
             AV41GXV1 = GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1;
             while ( AV42GXV2 <= AV41GXV1.Count )
             {
-               AV21ViewAttractions_Grid_attractions_Big_SDT = ((SdtViewAttractions_Grid_attractions_Big_SDT)AV41GXV1.Item(AV42GXV2));
+               AV21ViewAttractions_Grid_attractions_Big_SDT = AV41GXV1.Item(AV42GXV2);
                Gxdynprop1 = AV21ViewAttractions_Grid_attractions_Big_SDT.gxTpr_Layout;
                Gxdynprop = Gxdynprop+(StringUtil.StrCmp(Gxdynprop, "")==0 ? "" : ", ")+"[\"Grid_attractions_big\",\"Itemlayout\",\""+StringUtil.JSONEncode( Gxdynprop1)+"\"]";
                AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt.gxTpr_Viewattractions_grid_attractions_big_sdt = AV21ViewAttractions_Grid_attractions_Big_SDT;
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
                Gxdynprop = "";
                AV37GXM4RootCol.Add(AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt, 0);
                AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt = new SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item(context);
-               AV42GXV2 = (int)(AV42GXV2+1);
+               AV42GXV2 = AV42GXV2+1;
             }
             AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt.gxTpr_Viewattractions_grid_attractions_big_sdt = AV21ViewAttractions_Grid_attractions_Big_SDT;
             AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt.gxTpr_Location_white_icon = AV25Location_white_icon;

@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 
       private void executePrivate( )
       {
-         Gxids = "gxid_" + StringUtil.Str( (decimal)(AV29gxid), 8, 0);
+         Gxids = "gxid_" + StringUtil.Str( AV29gxid, 8, 0);
          if ( StringUtil.StrCmp(Gxwebsession.Get(Gxids), "") == 0 )
          {
             Gxwebsession.Set(Gxids+"gxvar_Viewattractions_grid_attractions_big_sdt", AV21ViewAttractions_Grid_attractions_Big_SDT.ToJSonString(false, true));

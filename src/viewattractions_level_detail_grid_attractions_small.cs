@@ -74,10 +74,10 @@ namespace GeneXus.Programs {
 
 		void executePrivate( )
 		{
-			Gxids = "gxid_"+StringUtil.Str( (decimal)(AV29gxid), 8, 0);
+			Gxids = "gxid_"+StringUtil.Str( AV29gxid, 8, 0);
 			AV22ViewAttractions_Grid_Attractions_Small_SDT.FromJSonString(Gxwebsession.Get(Gxids+"gxvar_Viewattractions_grid_attractions_small_sdt"), null);
 			AV36GXV2SkipCount = (int)(-AV32start);
-			AV36GXV2SkipCount = (int)(AV36GXV2SkipCount+1);
+			AV36GXV2SkipCount = AV36GXV2SkipCount+1;
 			if ( AV36GXV2SkipCount > 0 )
 			{
 				AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt = new SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item(context);
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 				AV41GXV1 = GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1;
 				while ( AV42GXV2 <= AV41GXV1.Count )
 				{
-					AV22ViewAttractions_Grid_Attractions_Small_SDT = ((SdtViewAttractions_Grid_Attractions_Small_SDT)AV41GXV1.Item(AV42GXV2));
+					AV22ViewAttractions_Grid_Attractions_Small_SDT = AV41GXV1.Item(AV42GXV2);
 					Gxdynprop1 = AV22ViewAttractions_Grid_Attractions_Small_SDT.gxTpr_Layout;
 					Gxdynprop = Gxdynprop + ((StringUtil.StrCmp(Gxdynprop, "")==0) ? "" : ", ") + "[\"Grid_attractions_small\",\"Itemlayout\",\""+StringUtil.JSONEncode( Gxdynprop1)+"\"]";
 					AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt.gxTpr_Viewattractions_grid_attractions_small_sdt = AV22ViewAttractions_Grid_Attractions_Small_SDT;
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 					Gxdynprop = "";
 					AV37GXM4RootCol.Add(AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt, 0);
 					AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt = new SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item(context);
-					AV42GXV2 = (int)(AV42GXV2+1);
+					AV42GXV2 = AV42GXV2+1;
 				}
 				AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt.gxTpr_Viewattractions_grid_attractions_small_sdt = AV22ViewAttractions_Grid_Attractions_Small_SDT;
 				AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt.gxTpr_Location_icon = AV27Location_icon;
