@@ -83,9 +83,7 @@ namespace GeneXus.Programs
          {
             AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt = new SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item(context);
             AV42GXV2 = 1;
-            GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1 = AV41GXV1;
-            new viewattractions_grid_attractions_big_dp(context ).execute( out  GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1) ;
-            AV41GXV1 = GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1;
+            new viewattractions_grid_attractions_big_dp(context ).execute( out AV41GXV1) ;
             while ( AV42GXV2 <= AV41GXV1.Count )
             {
                AV21ViewAttractions_Grid_attractions_Big_SDT = AV41GXV1.Item(AV42GXV2);
@@ -136,7 +134,6 @@ namespace GeneXus.Programs
          Gxwebsession = context.GetSession();
          AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt = new SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item(context);
          AV41GXV1 = new GXBaseCollection<SdtViewAttractions_Grid_attractions_Big_SDT>( context, "ViewAttractions_Grid_attractions_Big_SDT", "TravelAgencyAngular17");
-         GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1 = new GXBaseCollection<SdtViewAttractions_Grid_attractions_Big_SDT>( context, "ViewAttractions_Grid_attractions_Big_SDT", "TravelAgencyAngular17");
          Gxdynprop1 = "";
          Gxdynprop = "";
          AV25Location_white_icon = context.convertURL( context.GetImagePath("6eb3a5d9-2799-4838-a5ae-95b994d00937", "", context.GetTheme( )));
@@ -161,7 +158,6 @@ namespace GeneXus.Programs
       private GXBaseCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item> aP3_GXM4RootCol ;
       private IGxSession Gxwebsession ;
       private GXBaseCollection<SdtViewAttractions_Grid_attractions_Big_SDT> AV41GXV1 ;
-      private GXBaseCollection<SdtViewAttractions_Grid_attractions_Big_SDT> GXt_objcol_SdtViewAttractions_Grid_attractions_Big_SDT1 ;
       private GXBaseCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item> AV37GXM4RootCol ;
       private SdtViewAttractions_Grid_attractions_Big_SDT AV21ViewAttractions_Grid_attractions_Big_SDT ;
       private SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item AV38GXM3ViewAttractions_Level_Detail_Grid_attractions_BigSdt ;

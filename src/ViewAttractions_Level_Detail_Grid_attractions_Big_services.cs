@@ -18,7 +18,6 @@ namespace GeneXus.Programs
                                                                                                                       string count ,
                                                                                                                       string gxid )
       {
-         GxGenericCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item_RESTInterface> objcol_ViewAttractions_Level_Detail_Grid_attractions_BigSdt = new GxGenericCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item_RESTInterface>();
          try
          {
             if ( ! ProcessHeaders("viewattractions_level_detail_grid_attractions_big") )
@@ -31,8 +30,7 @@ namespace GeneXus.Programs
             GXBaseCollection<GeneXus.Programs.SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item> aP3_GXM4RootCol = new GXBaseCollection<GeneXus.Programs.SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item>() ;
             worker.execute(aP0_start, aP1_count, aP2_gxid, out aP3_GXM4RootCol);
             worker.cleanup();
-            objcol_ViewAttractions_Level_Detail_Grid_attractions_BigSdt = new GxGenericCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item_RESTInterface>( aP3_GXM4RootCol) ;
-            return  objcol_ViewAttractions_Level_Detail_Grid_attractions_BigSdt ;
+            return new GxGenericCollection<SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item_RESTInterface>( aP3_GXM4RootCol) ;
          }
          catch ( Exception e )
          {

@@ -82,9 +82,7 @@ namespace GeneXus.Programs {
 			{
 				AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt = new SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item(context);
 				AV42GXV2 = 1;
-				GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1 = AV41GXV1;
-				new viewattractions_grid_attractions_small_dp(context ).execute( out  GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1) ;
-				AV41GXV1 = GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1;
+				new viewattractions_grid_attractions_small_dp(context ).execute( out AV41GXV1) ;
 				while ( AV42GXV2 <= AV41GXV1.Count )
 				{
 					AV22ViewAttractions_Grid_Attractions_Small_SDT = AV41GXV1.Item(AV42GXV2);
@@ -135,7 +133,6 @@ namespace GeneXus.Programs {
 			Gxwebsession = context.GetSession();
 			AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt = new SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item(context);
 			AV41GXV1 = new GXBaseCollection<SdtViewAttractions_Grid_Attractions_Small_SDT>( context, "ViewAttractions_Grid_Attractions_Small_SDT", "TravelAgencyAngular17");
-			GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1 = new GXBaseCollection<SdtViewAttractions_Grid_Attractions_Small_SDT>( context, "ViewAttractions_Grid_Attractions_Small_SDT", "TravelAgencyAngular17");
 			Gxdynprop1 = "";
 			Gxdynprop = "";
 			AV27Location_icon = context.convertURL( context.GetImagePath("05d713a5-e2ac-445b-a1af-ff1fe6283d68", "", context.GetTheme( )));
@@ -161,7 +158,6 @@ namespace GeneXus.Programs {
 		private GXBaseCollection<SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item> AV37GXM4RootCol ;
 		private IGxSession Gxwebsession ;
 		private GXBaseCollection<SdtViewAttractions_Grid_Attractions_Small_SDT> AV41GXV1 ;
-		private GXBaseCollection<SdtViewAttractions_Grid_Attractions_Small_SDT> GXt_objcol_SdtViewAttractions_Grid_Attractions_Small_SDT1 ;
 		private SdtViewAttractions_Grid_Attractions_Small_SDT AV22ViewAttractions_Grid_Attractions_Small_SDT ;
 		private SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item AV38GXM3ViewAttractions_Level_Detail_Grid_Attractions_SmallSdt ;
 	}

@@ -26,12 +26,9 @@ namespace GeneXus.Programs
 				}
 				viewattractions_level_detail_grid_attractions_small worker = new viewattractions_level_detail_grid_attractions_small(context);
 				worker.IsMain = RunAsMain;
-				long aP0_start = 0;
-				aP0_start = (long)(NumberUtil.Val( start, "."));
-				long aP1_count = 0;
-				aP1_count = (long)(NumberUtil.Val( count, "."));
-				int aP2_gxid = 0;
-				aP2_gxid = (int)(NumberUtil.Val( gxid, "."));
+				long aP0_start = (long)(NumberUtil.Val( start, "."));
+				long aP1_count = (long)(NumberUtil.Val( count, "."));
+				int aP2_gxid = (int)(NumberUtil.Val( gxid, "."));
 				GXBaseCollection<SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item> aP3_GXM4RootCol = new GXBaseCollection<SdtViewAttractions_Level_Detail_Grid_Attractions_SmallSdt_Item>();
 				worker.execute(aP0_start, aP1_count, aP2_gxid, out aP3_GXM4RootCol);
 				worker.cleanup();

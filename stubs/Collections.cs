@@ -51,6 +51,7 @@ namespace GeneXus.Utils
    // What a REST service answers for a collection of SDTs: each one as its REST interface T, a JSON array.
    public class GxGenericCollection<T> : List<T>
    {
+      // WCF's JSON serializer needs it to write the collection.
       public GxGenericCollection( )
       {
       }
